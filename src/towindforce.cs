@@ -3,7 +3,7 @@ using UnityEngine;
 
 public class towindforce
 {
-    static Dictionary<int,(string gameobjectname,string metholdname)> callbacks = new Dictionary<int,(string gameobjectname,string metholdname)>();
+    static Dictionary<int,(string gameobjectname,string metholdname)> callbacks = new();
     public towindforce()
     {
         return;
