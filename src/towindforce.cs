@@ -6,7 +6,6 @@ public class towindforce
     static Dictionary<int,(string gameobjectname,string metholdname)> callbacks = new();
     public towindforce()
     {
-        return;
     }
     /// <summary>
     /// Subscribes the method metholdname of the GameObject gameobjectname to callback callbackindex;
